@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class CurrentAutoganDam : MonoBehaviour
+{
+    int GunDamage;
+    Text text;
+
+
+    void Awake ()
+    {
+        text = GetComponent<Text>();
+    }
+
+    void Update ()
+    {
+        // Read every frame so the label follows any damage change.
+        GunDamage = AllScore.AutomatDamag;
+        text.text = string.Empty + GunDamage;
+    }
+}
