@@ -1,0 +1,4 @@
+public class StarsScore
+{
+    public static int stars;
+}
