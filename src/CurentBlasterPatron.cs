@@ -13,6 +13,6 @@ public class CurentBlasterPatron : MonoBehaviour
     void Update()
     {
         patron = AllScore.BlasterCollPatron;
-        text.text = string.Empty + patron;
+        text.text = patron.ToString();
     }
 }

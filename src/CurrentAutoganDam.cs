@@ -16,6 +16,6 @@ public class CurrentAutoganDam : MonoBehaviour
     {
         // Read every frame so the label follows any damage change.
         GunDamage = AllScore.AutomatDamag;
-        text.text = string.Empty + GunDamage;
+        text.text = GunDamage.ToString();
     }
 }
